@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public static class Constants  {
+    public const string PlayStoreURL = "";
+    public const string AmazonStoreURL = "";
+    public const string AppStoreURL = "";
+
+    public const bool isAmazon = false;
+}
