@@ -1,0 +1,18 @@
+// Stand-in for Unity's UnityEngine.Vector3, so the library builds outside the engine.
+// Inside Unity the engine's own assembly takes its place.
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public Vector3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
+    }
+}
