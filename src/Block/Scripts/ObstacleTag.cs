@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public static class ObstacleTag
 {
     public const string red = "red";

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public static class Constants  {
     public const string PlayStoreURL = "";
     public const string AmazonStoreURL = "";

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public static class Hit_Global {
     public const bool isSubGame = true;
 }

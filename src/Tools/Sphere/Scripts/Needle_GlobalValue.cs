@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public static class Needle_GlobalValue {
     public const bool isSubGame = true;
     public const string currentCheckPoints = "Needle_currentCheckPoints";

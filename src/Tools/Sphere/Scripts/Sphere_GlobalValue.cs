@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public static class Sphere_GlobalValue {
     public const bool isSubGame = true;
 }
